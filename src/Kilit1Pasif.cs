@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Kilit1Pasif : MonoBehaviour {
+	public BoxCollider kilitC;
+	public void Start () {
+	}
+	
+	public void Update () {
+	}
+	
+	public void OnMouseDown () {
+	}
+	
+	public void OnMouseUp () {
+		kilitC = ((BoxCollider)(GameObject.Find("Kilit1")).gameObject.GetComponent(typeof(BoxCollider)));
+		kilitC.collider.enabled = false;
+	}
+	
+	public void Main () {
+	}
+}

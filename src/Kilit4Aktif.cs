@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Kilit4Aktif : MonoBehaviour {
+	public BoxCollider kilitC;
+	public void Start () {
+	}
+	
+	public void Update () {
+	}
+	
+	public void OnMouseDown () {
+	}
+	
+	public void OnMouseUp () {
+		kilitC = ((BoxCollider)(GameObject.Find("Kilit4Ozel")).gameObject.GetComponent(typeof(BoxCollider)));
+		kilitC.collider.enabled = true;
+	}
+	
+	public void Main () {
+	}
+}

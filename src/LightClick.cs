@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class LightClick : MonoBehaviour {
+	
+	public Puanlar puanlar;
+	
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+	
+	void OnMouseDown () {
+		puanlar = GameObject.Find("MenuLOADSAVAS").gameObject.GetComponent(typeof(Puanlar)) as Puanlar;
+		puanlar.puan = 1;
+		puanlar.basla = 1;
+		}
+}

@@ -1,0 +1,51 @@
+using UnityEngine;
+
+public class PropertiesSeviyeleri2 : MonoBehaviour 
+{
+	public TextMesh 		seviye;
+	
+	public string		    yazi;
+
+	public int				run;
+		
+		void Start () 
+	{
+		
+	}
+		
+		void Update () 
+	{
+		if( run == 1)
+		{		
+		    yazi = GetComponent(typeof (TextMesh)).GetComponent<TextMesh>().text.ToString();
+			
+			if( yazi == "Free")
+			{
+		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
+		    seviye.text = "5".ToString();
+			}
+			if( yazi == "Mostly Free")
+			{
+		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
+		    seviye.text = "4".ToString(); 	
+			}
+			if( yazi == "Moderately Free")
+			{
+		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
+		    seviye.text = "3".ToString(); 	
+			}
+			if( yazi == "Mostly Unfree")
+			{
+		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
+		    seviye.text = "2".ToString();
+			}
+			if( yazi == "Repressed")
+			{
+		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
+		    seviye.text = "1".ToString();
+			}
+			
+			run = 0;
+		}
+	}
+}
