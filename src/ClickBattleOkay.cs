@@ -25,15 +25,15 @@ public class ClickBattleOkay : MonoBehaviour
 	
 	public virtual System.Collections.IEnumerator OnMouseUp()
 	{
-		puanlar = (Puanlar)((Component)GameObject.Find("MenuLOADSAVAS").gameObject).GetComponent(typeof(Puanlar));
+		puanlar = (Puanlar)GameObject.Find("MenuLOADSAVAS").gameObject.GetComponent(typeof(Puanlar));
 		puanlar.basla = 3;
-		cikis = (Aydinlanma)((Component)GameObject.Find("Aydinlanma").gameObject).GetComponent(typeof(Aydinlanma));
+		cikis = (Aydinlanma)GameObject.Find("Aydinlanma").gameObject.GetComponent(typeof(Aydinlanma));
 		cikis.cikis = 1;
 		cikis.t = 0;
-		aydinlatmaMR = (MeshRenderer)((Component)GameObject.Find("Aydinlanma").gameObject).GetComponent(typeof(MeshRenderer));
+		aydinlatmaMR = (MeshRenderer)GameObject.Find("Aydinlanma").gameObject.GetComponent(typeof(MeshRenderer));
 		((Component)aydinlatmaMR).renderer.enabled = true;
-		aydinlatmaR = (Renderer)((Component)GameObject.Find("Aydinlanma").gameObject).GetComponent(typeof(Renderer));
-		aydinlatmaT = (Aydinlanma)((Component)GameObject.Find("Aydinlanma").gameObject).GetComponent(typeof(Aydinlanma));
+		aydinlatmaR = (Renderer)GameObject.Find("Aydinlanma").gameObject.GetComponent(typeof(Renderer));
+		aydinlatmaT = (Aydinlanma)GameObject.Find("Aydinlanma").gameObject.GetComponent(typeof(Aydinlanma));
 		aydinlatmaR.material.mainTexture = aydinlatmaT.kararma;
 		yield return new WaitForSeconds(0.64f);
 		Application.LoadLevel("World War III");

@@ -25,13 +25,13 @@ public class ClickExplosion : MonoBehaviour
 	
 	public virtual void OnMouseDown()
 	{
-		soundCheck = (ClickCheckSound)((Component)GameObject.Find("CheckBoxSound").gameObject).GetComponent(typeof(ClickCheckSound));
+		soundCheck = (ClickCheckSound)GameObject.Find("CheckBoxSound").gameObject.GetComponent(typeof(ClickCheckSound));
 		if (soundCheck.optionsSoundOnOff == 1)
 		{
-			clickSound = (AudioSource)((Component)GameObject.Find("Kilit1").gameObject).GetComponent(typeof(AudioSource));
+			clickSound = (AudioSource)GameObject.Find("Kilit1").gameObject.GetComponent(typeof(AudioSource));
 			((Component)clickSound).audio.Play();
 		}
-		explosionMaviTrans = (Transform)((Component)GameObject.Find("ExplosionMavi").gameObject).GetComponent(typeof(Transform));
+		explosionMaviTrans = (Transform)GameObject.Find("ExplosionMavi").gameObject.GetComponent(typeof(Transform));
 		float x;
 		float y;
 		float z;
@@ -47,10 +47,10 @@ public class ClickExplosion : MonoBehaviour
 		Vector3 position5 = ((Component)explosionMaviTrans).transform.position;
 		position5.z = z;
 		((Component)explosionMaviTrans).transform.position = position5;
-		explosionMavi = (ExplosionMavi)((Component)GameObject.Find("ExplosionMavi").gameObject).GetComponent(typeof(ExplosionMavi));
+		explosionMavi = (ExplosionMavi)GameObject.Find("ExplosionMavi").gameObject.GetComponent(typeof(ExplosionMavi));
 		explosionMavi.basla = 1;
 		explosionMavi.t = 0;
-		explosionMaviR = (MeshRenderer)((Component)GameObject.Find("ExplosionMavi").gameObject).GetComponent(typeof(MeshRenderer));
+		explosionMaviR = (MeshRenderer)GameObject.Find("ExplosionMavi").gameObject.GetComponent(typeof(MeshRenderer));
 		((Component)explosionMaviR).renderer.enabled = true;
 	}
 	

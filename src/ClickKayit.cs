@@ -38,7 +38,7 @@ public class ClickKayit : MonoBehaviour
 		if (basla == 1)
 		{
 			numara++;
-			ulkeDegerler = (UlkeSirasi)((Component)GameObject.FindGameObjectWithTag(numara.ToString()).gameObject).GetComponent(typeof(UlkeSirasi));
+			ulkeDegerler = (UlkeSirasi)GameObject.FindGameObjectWithTag(numara.ToString()).gameObject.GetComponent(typeof(UlkeSirasi));
 			PlayerPrefs.SetInt(numara + "ulkeSirasi", ulkeDegerler.ulkeSirasi);
 			PlayerPrefs.SetInt(numara + "anaKilit", ulkeDegerler.anaKilit);
 			PlayerPrefs.SetFloat(numara + "askeriButceOrjinal10", ulkeDegerler.askeriButceOrjinal10);
@@ -53,12 +53,12 @@ public class ClickKayit : MonoBehaviour
 			PlayerPrefs.SetFloat(numara + "guvenilirlik9", ulkeDegerler.guvenilirlik9);
 			PlayerPrefs.SetFloat(numara + "silahlanma6", ulkeDegerler.silahlanma6);
 			PlayerPrefs.SetFloat(numara + "population", ulkeDegerler.population);
-			oyunDurumu = (NWOAktif)((Component)GameObject.FindGameObjectWithTag(numara.ToString()).gameObject).GetComponent(typeof(NWOAktif));
+			oyunDurumu = (NWOAktif)GameObject.FindGameObjectWithTag(numara.ToString()).gameObject.GetComponent(typeof(NWOAktif));
 			PlayerPrefs.SetInt(numara + "dost", oyunDurumu.dost);
 			PlayerPrefs.SetInt(numara + "seninUlken", oyunDurumu.seninUlken);
 			if (numara == 168)
 			{
-				cubeDegerler = (OyunBasladi)((Component)GameObject.Find("Cube").gameObject).GetComponent(typeof(OyunBasladi));
+				cubeDegerler = (OyunBasladi)GameObject.Find("Cube").gameObject.GetComponent(typeof(OyunBasladi));
 				PlayerPrefs.SetInt("CubeOyunBasladi", cubeDegerler.oyunBasladi);
 				PlayerPrefs.SetInt("CubeYazdir", cubeDegerler.yazdir);
 				PlayerPrefs.SetString("CubeNameOfCountry", cubeDegerler.nameOfCountry);
@@ -77,16 +77,16 @@ public class ClickKayit : MonoBehaviour
 				PlayerPrefs.SetFloat("CubePopulation", cubeDegerler.population);
 				PlayerPrefs.SetFloat("CubePopulationW", cubeDegerler.populationW);
 				PlayerPrefs.SetFloat("CubeEndTurn", cubeDegerler.endTurn);
-				dateYilAy = (DateYilAy)((Component)GameObject.Find("MenuDATE").gameObject).GetComponent(typeof(DateYilAy));
-				dateYilAyBattle = (DateYilAyBattle)((Component)GameObject.Find("MenuDATE").gameObject).GetComponent(typeof(DateYilAyBattle));
+				dateYilAy = (DateYilAy)GameObject.Find("MenuDATE").gameObject.GetComponent(typeof(DateYilAy));
+				dateYilAyBattle = (DateYilAyBattle)GameObject.Find("MenuDATE").gameObject.GetComponent(typeof(DateYilAyBattle));
 				PlayerPrefs.SetFloat("dateAy", dateYilAy.ay);
 				PlayerPrefs.SetInt("dateYil", dateYilAy.yil);
 				PlayerPrefs.SetFloat("dateAyB", dateYilAyBattle.ay);
 				PlayerPrefs.SetInt("dateYilB", dateYilAyBattle.yil);
-				checkSoundO = (ClickCheckSound)((Component)GameObject.Find("CheckBoxSound").gameObject).GetComponent(typeof(ClickCheckSound));
-				checkMusicO = (ClickCheckMusic)((Component)GameObject.Find("CheckBoxMusic").gameObject).GetComponent(typeof(ClickCheckMusic));
-				checkVibrationO = (ClickCheckPro)((Component)GameObject.Find("CheckBoxPro").gameObject).GetComponent(typeof(ClickCheckPro));
-				checkSoundDont = (DontDestroy)((Component)GameObject.FindGameObjectWithTag("DontDestroy").gameObject).GetComponent(typeof(DontDestroy));
+				checkSoundO = (ClickCheckSound)GameObject.Find("CheckBoxSound").gameObject.GetComponent(typeof(ClickCheckSound));
+				checkMusicO = (ClickCheckMusic)GameObject.Find("CheckBoxMusic").gameObject.GetComponent(typeof(ClickCheckMusic));
+				checkVibrationO = (ClickCheckPro)GameObject.Find("CheckBoxPro").gameObject.GetComponent(typeof(ClickCheckPro));
+				checkSoundDont = (DontDestroy)GameObject.FindGameObjectWithTag("DontDestroy").gameObject.GetComponent(typeof(DontDestroy));
 				PlayerPrefs.SetInt("CheckSoundO", checkSoundO.optionsSoundOnOff);
 				PlayerPrefs.SetInt("CheckMusicO", checkMusicO.optionsMusicOnOff);
 				PlayerPrefs.SetInt("CheckVibrationO", checkVibrationO.optionsVibrationOnOff);
@@ -102,7 +102,7 @@ public class ClickKayit : MonoBehaviour
 	public virtual void OnMouseUp()
 	{
 		basla = 1;
-		kilit1 = (BoxCollider)((Component)GameObject.Find("Kilit1").gameObject).GetComponent(typeof(BoxCollider));
+		kilit1 = (BoxCollider)GameObject.Find("Kilit1").gameObject.GetComponent(typeof(BoxCollider));
 		((Component)kilit1).collider.enabled = true;
 	}
 	

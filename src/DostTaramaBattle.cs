@@ -25,17 +25,17 @@ public class DostTaramaBattle : MonoBehaviour
 	{
 		if (basla == 1)
 		{
-			ulkeSirasi = (ClickBattle)((Component)GameObject.Find("Battle").gameObject).GetComponent(typeof(ClickBattle));
-			degistirT = (UlkeTextures)((Component)GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString()).gameObject).GetComponent(typeof(UlkeTextures));
+			ulkeSirasi = (ClickBattle)GameObject.Find("Battle").gameObject.GetComponent(typeof(ClickBattle));
+			degistirT = (UlkeTextures)GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString()).gameObject.GetComponent(typeof(UlkeTextures));
 			basla = 2;
 		}
 		if (basla == 2)
 		{
 			ulke++;
-			arat = (UlkeSirasi)((Component)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject).GetComponent(typeof(UlkeSirasi));
+			arat = (UlkeSirasi)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject.GetComponent(typeof(UlkeSirasi));
 			if (arat.ulkeSirasi == ulkeSirasi.ulkeSirasi)
 			{
-				degistirR = (MeshRenderer)((Component)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject).GetComponent(typeof(MeshRenderer));
+				degistirR = (MeshRenderer)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject.GetComponent(typeof(MeshRenderer));
 				((Component)degistirR).renderer.material.mainTexture = degistirT.friend;
 			}
 			if (ulke >= 168)

@@ -143,15 +143,15 @@ public class DusmanGucDuzeni : MonoBehaviour
 		}
 		if (kilit == 1)
 		{
-			kilitC = (BoxCollider)((Component)GameObject.Find("Kilit4Ozel").gameObject).GetComponent(typeof(BoxCollider));
+			kilitC = (BoxCollider)GameObject.Find("Kilit4Ozel").gameObject.GetComponent(typeof(BoxCollider));
 			((Component)kilitC).collider.enabled = false;
 		}
 	}
 	
 	public virtual void OnMouseUp()
 	{
-		ulkeSirasi = (ClickNWO)((Component)GameObject.Find("NWO").gameObject).GetComponent(typeof(ClickNWO));
-		degerler = (UlkeSirasi)((Component)GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString()).gameObject).GetComponent(typeof(UlkeSirasi));
+		ulkeSirasi = (ClickNWO)GameObject.Find("NWO").gameObject.GetComponent(typeof(ClickNWO));
+		degerler = (UlkeSirasi)GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString()).gameObject.GetComponent(typeof(UlkeSirasi));
 		if (degerler.anaKilit == 0)
 		{
 			degerler.askeriButceOrjinal10 = degerler.askeriButce10;

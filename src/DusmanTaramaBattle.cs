@@ -41,34 +41,34 @@ public class DusmanTaramaBattle : MonoBehaviour
 	{
 		if (basla == 1)
 		{
-			ulkeSirasi = (ClickBattle)((Component)GameObject.Find("Battle").gameObject).GetComponent(typeof(ClickBattle));
-			degistirT = (UlkeTextures)((Component)GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString()).gameObject).GetComponent(typeof(UlkeTextures));
-			dostDegistir = (NWOAktif)((Component)GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString()).gameObject).GetComponent(typeof(NWOAktif));
+			ulkeSirasi = (ClickBattle)GameObject.Find("Battle").gameObject.GetComponent(typeof(ClickBattle));
+			degistirT = (UlkeTextures)GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString()).gameObject.GetComponent(typeof(UlkeTextures));
+			dostDegistir = (NWOAktif)GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString()).gameObject.GetComponent(typeof(NWOAktif));
 			dostDegistir.dost = 2;
 			basla = 2;
 		}
 		if (basla == 2)
 		{
 			ulke++;
-			arat = (UlkeSirasi)((Component)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject).GetComponent(typeof(UlkeSirasi));
+			arat = (UlkeSirasi)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject.GetComponent(typeof(UlkeSirasi));
 			if (arat.ulkeSirasi == ulkeSirasi.ulkeSirasi)
 			{
-				degistirR = (MeshRenderer)((Component)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject).GetComponent(typeof(MeshRenderer));
+				degistirR = (MeshRenderer)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject.GetComponent(typeof(MeshRenderer));
 				((Component)degistirR).renderer.material.mainTexture = degistirT.dusman;
 			}
 			if (ulke >= 168)
 			{
 				ulke = 0;
-				kilit1 = (BoxCollider)((Component)GameObject.Find("Kilit1").gameObject).GetComponent(typeof(BoxCollider));
+				kilit1 = (BoxCollider)GameObject.Find("Kilit1").gameObject.GetComponent(typeof(BoxCollider));
 				((Component)kilit1).collider.enabled = false;
-				savasC = (BoxCollider)((Component)GameObject.Find("Savas").gameObject).GetComponent(typeof(BoxCollider));
+				savasC = (BoxCollider)GameObject.Find("Savas").gameObject.GetComponent(typeof(BoxCollider));
 				((Component)savasC).collider.enabled = true;
-				autoC = (BoxCollider)((Component)GameObject.Find("Auto").gameObject).GetComponent(typeof(BoxCollider));
+				autoC = (BoxCollider)GameObject.Find("Auto").gameObject.GetComponent(typeof(BoxCollider));
 				((Component)autoC).collider.enabled = true;
-				savasR = (Renderer)((Component)GameObject.Find("Savas").gameObject).GetComponent(typeof(Renderer));
-				autoR = (Renderer)((Component)GameObject.Find("Auto").gameObject).GetComponent(typeof(Renderer));
-				savasS = (AktifPasifEndMode)((Component)GameObject.Find("Savas").gameObject).GetComponent(typeof(AktifPasifEndMode));
-				autoS = (AktifPasifEndMode)((Component)GameObject.Find("Auto").gameObject).GetComponent(typeof(AktifPasifEndMode));
+				savasR = (Renderer)GameObject.Find("Savas").gameObject.GetComponent(typeof(Renderer));
+				autoR = (Renderer)GameObject.Find("Auto").gameObject.GetComponent(typeof(Renderer));
+				savasS = (AktifPasifEndMode)GameObject.Find("Savas").gameObject.GetComponent(typeof(AktifPasifEndMode));
+				autoS = (AktifPasifEndMode)GameObject.Find("Auto").gameObject.GetComponent(typeof(AktifPasifEndMode));
 				savasR.material.mainTexture = savasS.pasif;
 				autoR.material.mainTexture = autoS.pasif;
 				basla = 0;
