@@ -106,10 +106,6 @@ namespace Play
 		{
 			BuildCountries();
 
-			GameObject cube = new GameObject("Cube");
-			Add<OyunBasladi>(cube).populationW = 7000;
-			Add<Taratma>(cube).ulkeSira = 1;
-
 			GameObject options = Button("Options", true, true);
 			Add<ClickOptions>(options);
 			Add<Yukleme>(options);
@@ -279,6 +275,12 @@ namespace Play
 			GameObject exit = Shape("Exit", true, true);
 			Add<Exit>(exit);
 			Add<ButtonEX>(exit);
+
+			// Last, so that its refresh of your panel's texts shows what every other script changed
+			// in the frame.
+			GameObject cube = new GameObject("Cube");
+			Add<OyunBasladi>(cube).populationW = 7000;
+			Add<Taratma>(cube).ulkeSira = 1;
 		}
 
 		// The 168 countries from the countries file: a header naming UlkeSirasi's fields, then one
