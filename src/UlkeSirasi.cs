@@ -313,7 +313,7 @@ public class UlkeSirasi : MonoBehaviour
 			enerjiKaynaklariTM.text = enerjiKaynaklari6.ToString("n0");
 			silahlanmaTM = (TextMesh)GameObject.Find("Armedd").gameObject.GetComponent(typeof(TextMesh));
 			silahlanmaTM.text = silahlanma6.ToString("n0");
-			dogumOraniTM = (TextMesh)GameObject.Find("Birth").gameObject.GetComponent(typeof(TextMesh));
+			dogumOraniTM = (TextMesh)GameObject.Find("Birthd").gameObject.GetComponent(typeof(TextMesh));
 			dogumOraniTM.text = dogumOrani10.ToString("n0");
 			milliyetcilikTM = (TextMesh)GameObject.Find("Nationalismd").gameObject.GetComponent(typeof(TextMesh));
 			milliyetcilikTM.text = milliyetcilik10.ToString("n0");
