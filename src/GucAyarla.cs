@@ -205,7 +205,7 @@ public class GucAyarla : MonoBehaviour
                     if (ulkeDeger2.dogumOrani10 >= 50.01f) ulkeDeger2.dogumOrani10 = 50;
                     if (ulkeDeger2.milliyetcilik10 >= 100.01f) ulkeDeger2.milliyetcilik10 = 100;
                 }
-                hiz += ulkeDeger1.askeriButce10 / 1;
+                hiz += ulkeDeger2.askeriButce10 / 1;
                 if (randomCoup2 == ulkeDeger2.devrimOlasiligi5) basla = 5;
             }
         }

@@ -36,8 +36,8 @@ public class Savastir : MonoBehaviour
             {
                 ulkeDeger1.askeriButce10=ulkeDeger1.askeriButce10 + ulkeDeger2.askeriButceSavas/2;
                 ulkeDeger2.askeriButce10=ulkeDeger2.askeriButce10 - ulkeDeger2.askeriButceSavas;
-                ulkeDeger2.askeriButceSavas = 0;
                 fark = ulkeDeger1.askeriButceSavas/(ulkeDeger2.askeriButceSavas +0.000001f);
+                ulkeDeger2.askeriButceSavas = 0;
                 cubeDegerler.populationW = cubeDegerler.populationW - (ulkeDeger1.population /fark + ulkeDeger2.population/fark);
                 ulkeDeger1.population =  ulkeDeger1.population - ulkeDeger1.population /fark ;
                 ulkeDeger2.population =  ulkeDeger2.population - ulkeDeger2.population /fark ;
@@ -47,8 +47,8 @@ public class Savastir : MonoBehaviour
             {
                 ulkeDeger2.askeriButce10=ulkeDeger2.askeriButce10 + ulkeDeger1.askeriButceSavas/2;
                 ulkeDeger1.askeriButce10 = ulkeDeger1.askeriButce10 - ulkeDeger1.askeriButceSavas;
-                ulkeDeger1.askeriButceSavas = 0;
                 fark = ulkeDeger2.askeriButceSavas/(ulkeDeger1.askeriButceSavas +0.000001f);
+                ulkeDeger1.askeriButceSavas = 0;
                 cubeDegerler.populationW = cubeDegerler.populationW - (ulkeDeger1.population /fark + ulkeDeger2.population/fark);
                 ulkeDeger1.population =  ulkeDeger1.population - ulkeDeger1.population /fark ;
                 ulkeDeger2.population =  ulkeDeger2.population - ulkeDeger2.population /fark ;
