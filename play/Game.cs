@@ -48,8 +48,9 @@ namespace Play
 					break;
 				case "pinch":
 					float d = Number(rest);
-					Player.Touch(Finger(TouchPhase.Began, 400, 300, 0, 0), Finger(TouchPhase.Began, 600, 300, 0, 0));
-					Player.Touch(Finger(TouchPhase.Moved, 400 - d / 2, 300, -d / 2, 0), Finger(TouchPhase.Moved, 600 + d / 2, 300, d / 2, 0));
+					Player.Touch(Finger(TouchPhase.Began, 100, 300, 0, 0), Finger(TouchPhase.Began, 900, 300, 0, 0));
+					Player.Touch(Finger(TouchPhase.Moved, 100 - d / 2, 300, -d / 2, 0), Finger(TouchPhase.Moved, 900 + d / 2, 300, d / 2, 0));
+					Player.Frame();
 					break;
 				case "show":
 					if (rest.Length == 0)
