@@ -4,8 +4,6 @@ using static Session;
 
 public class InspectTests
 {
-	const string ChooseCountry3 = "click Country 3";
-
 	static void Choose(Session game, int country)
 	{
 		game.Do("wait 1", "click Country " + country, "click Select", "click YesSelectOnay");
@@ -42,7 +40,7 @@ public class InspectTests
 			Assert.Equal("Country 7", Text("Named"));
 			Assert.Equal("17", Text("Birthd"));
 			Assert.Equal("26", Text("Birth"));
-			game.Do(ChooseCountry3);
+			game.Do("click Country 3");
 			Assert.False(Shown("NWO") || Shown("NWOAnim"));
 		}
 	}
