@@ -63,9 +63,7 @@ namespace Play
 						Player.Say(go.name + ": owner " + go.GetComponent<UlkeSirasi>().ulkeSirasi + ", " + Look(go));
 					break;
 				case "quit":
-					Player.End();
-					Player.Say("quit");
-					Player.Stopped = true;
+					Player.Stop();
 					break;
 				default:
 					Player.Say("unknown command: " + line.Trim());

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 
@@ -44,19 +45,13 @@ namespace Play
 		// The lock whose collider takes a tap meant for the target, if any.
 		public static GameObject Blocker(GameObject target)
 		{
-			foreach (string name in screenLocks)
-				if (On(GameObject.Find(name)) && GameObject.Find(name) != target)
-					return GameObject.Find(name);
-			if (IsCountry(target))
-				foreach (string name in mapLocks)
-					if (On(GameObject.Find(name)))
-						return GameObject.Find(name);
+			foreach (string name in IsCountry(target) ? screenLocks.Concat(mapLocks) : screenLocks)
+			{
+				GameObject lockObject = GameObject.Find(name);
+				if (lockObject != null && lockObject != target && lockObject.GetComponent<Collider>().enabled)
+					return lockObject;
+			}
 			return null;
-		}
-
-		static bool On(GameObject go)
-		{
-			return go != null && go.GetComponent<Collider>() != null && go.GetComponent<Collider>().enabled;
 		}
 
 		static T Add<T>(GameObject go) where T : Component, new()

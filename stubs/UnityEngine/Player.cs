@@ -83,9 +83,14 @@ namespace UnityEngine
 		// Runs the frames that fit in the given game time (at least one).
 		public static void Run(float seconds)
 		{
-			int count = Math.Max(1, (int)Math.Round(seconds / FrameTime));
+			int count = Frames(seconds);
 			for (int i = 0; i < count && !Stopped; i++)
 				Frame();
+		}
+
+		static int Frames(float seconds)
+		{
+			return Math.Max(1, (int)Math.Round(seconds / FrameTime));
 		}
 
 		// A press: OnMouseDown to every script of the object in the next frame.
@@ -117,7 +122,7 @@ namespace UnityEngine
 		{
 			Input.held.Add(key);
 			Input.down.Add(key);
-			int count = Math.Max(1, (int)Math.Round(seconds / FrameTime));
+			int count = Frames(seconds);
 			for (int i = 0; i < count && !Stopped; i++)
 			{
 				Frame();
@@ -136,21 +141,29 @@ namespace UnityEngine
 			PlayerPrefs.Write();
 		}
 
+		// The quit: writes PlayerPrefs and stops.
+		public static void Stop()
+		{
+			Say("quit");
+			End();
+			Stopped = true;
+		}
+
 		public static void Frame()
 		{
 			if (Stopped)
 				return;
-			List<GameObject> now = new List<GameObject>(objects);
-			foreach (GameObject go in now)
-				foreach (Component c in go.components.ToArray())
+			// Objects and components change only at the end of a frame, when a level loads.
+			foreach (GameObject go in objects)
+				foreach (Component c in go.components)
 					if (c is MonoBehaviour && started.Add(c))
 						Send(c, "Start");
 			List<KeyValuePair<Component, string>> events = new List<KeyValuePair<Component, string>>(mouseEvents);
 			mouseEvents.Clear();
 			foreach (KeyValuePair<Component, string> e in events)
 				Send(e.Key, e.Value);
-			foreach (GameObject go in now)
-				foreach (Component c in go.components.ToArray())
+			foreach (GameObject go in objects)
+				foreach (Component c in go.components)
 					if (c is MonoBehaviour)
 						CallUpdate(c);
 			frame++;
@@ -167,11 +180,7 @@ namespace UnityEngine
 				LoadLevel(level);
 			}
 			if (quitting)
-			{
-				Say("quit");
-				PlayerPrefs.Write();
-				Stopped = true;
-			}
+				Stop();
 		}
 
 		static void Queue(GameObject target, string message)
