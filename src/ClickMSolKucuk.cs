@@ -54,6 +54,7 @@ public void OnMouseDown ()
 public void OnMouseUp ()
 {
     hizlanma = 0;
+    hiz = 0;
     t = 0;
 }
 

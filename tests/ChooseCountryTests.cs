@@ -48,6 +48,12 @@ public class ChooseCountryTests
 			Assert.Equal("79.40", Text("Budget"));
 
 			OyunBasladi cube = Get<OyunBasladi>("Cube");
+			float war = cube.askeriButceSavas;
+			game.Do("hold SolKucuk 1");
+			float drop = war - cube.askeriButceSavas;
+			game.Do("hold SolKucuk 1");
+			Assert.Equal(drop, war - drop - cube.askeriButceSavas, 0.001);
+
 			float limit = cube.askeriButce, coup = cube.devrimOlasiligi, economy = cube.ekonomikGuc, armed = cube.silahlanma;
 			game.Do("hold SagBuyuk 1");
 			float second = cube.askeriButce - limit;

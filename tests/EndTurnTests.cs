@@ -67,6 +67,24 @@ public class EndTurnTests
 	}
 
 	[Fact]
+	public void GucAyarlaSpeedsTheSecondCountryByItsOwnBudget()
+	{
+		using (Session game = new Session())
+		{
+			game.Do("wait 1", "click Country 3", "click Select", "click YesSelectOnay");
+			Country(3).askeriButce10 = 10;
+			Figures(Country(5), 1, 5);
+			GucAyarla guc = Get<GucAyarla>("EndTurn");
+			guc.ulke1Sira = 3;
+			guc.ulke2Sira = 5;
+			guc.basla = 1;
+			game.Do("wait 0.04");
+			guc.basla = 0;
+			Assert.Equal(5 + 1.01f, Country(5).devrimOlasiligi5, 3);
+		}
+	}
+
+	[Fact]
 	public void DegistirmeAbsorbsALoserAtABudgetOf004OrACoupOf95()
 	{
 		using (Session game = new Session())
