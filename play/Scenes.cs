@@ -22,7 +22,7 @@ namespace Play
 		// The lock colliders and what each one covers while it is on: Kilit1 the whole screen, the
 		// others the map's countries.
 		static readonly string[] screenLocks = { "Kilit1" };
-		static readonly string[] mapLocks = { "Kilit2", "Kilit3", "Kilit4Ozel", "Kilit4" };
+		static readonly string[] mapLocks = { "Kilit2", "Kilit3", "Kilit4Ozel" };
 
 		public static void Register(string countriesPath)
 		{
@@ -132,7 +132,7 @@ namespace Play
 			GameObject.Find("Kilit1").AddComponent<AudioSource>();
 			new GameObject("Kilit2").AddComponent<BoxCollider>().enabled = false;
 			GameObject.Find("Kilit2").AddComponent<AudioSource>();
-			foreach (string name in new[] { "Kilit3", "Kilit4Ozel", "Kilit4" })
+			foreach (string name in new[] { "Kilit3", "Kilit4Ozel" })
 				new GameObject(name).AddComponent<BoxCollider>().enabled = false;
 
 			GameObject kararma = Shape("Kararma", true);

@@ -14,7 +14,7 @@ public class Kilit4Pasif : MonoBehaviour {
 	}
 	
 	public void OnMouseUp () {
-		kilitC = ((BoxCollider)(GameObject.Find("Kilit4")).gameObject.GetComponent(typeof(BoxCollider)));
+		kilitC = ((BoxCollider)(GameObject.Find("Kilit4Ozel")).gameObject.GetComponent(typeof(BoxCollider)));
 		kilitC.collider.enabled = false;
 	}
 	
