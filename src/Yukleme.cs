@@ -192,7 +192,7 @@ public class Yukleme : MonoBehaviour {
 							if (!(dontDestroyDegerler.senButce <= dontDestroyDegerler.dusmanButce))
 								fark = dontDestroyDegerler.senButce /(dontDestroyDegerler.dusmanButce+0.000001F);
 							
-							if (!(dontDestroyDegerler.dusmanButce <= dontDestroyDegerler.senButce))
+							if (!(dontDestroyDegerler.dusmanButce < dontDestroyDegerler.senButce))
 								fark = dontDestroyDegerler.dusmanButce /(dontDestroyDegerler.senButce+0.000001F);
 							
 							cubeDegerler.populationW = cubeDegerler.populationW - (dusmanDeger.population/fark + cubeDegerler.population/fark);

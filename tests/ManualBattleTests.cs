@@ -65,6 +65,7 @@ public class ManualBattleTests
 		{
 			game.Do(War);
 			OyunBasladi you = Get<OyunBasladi>("Cube");
+			Country(5).askeriButce10 = you.askeriButce;
 			float budget = you.askeriButce, population = you.population, enemyBudget = Country(5).askeriButce10, enemyWar = Country(5).askeriButceSavas;
 			game.Do("click Savas", "wait 3.4", "click XBattle");
 			foreach (string item in new[] { "MenuQUIT", "Yes", "Cancel" })
