@@ -66,7 +66,7 @@ public class Degistirme : MonoBehaviour
                 tarama1Basla.basla = 1;
 
             }
-            if (ulkeDeger2.askeriButce10 <= 0.04f || ulkeDeger2.devrimOlasiligi5 >= 95)
+            else if (ulkeDeger2.askeriButce10 <= 0.04f || ulkeDeger2.devrimOlasiligi5 >= 95)
             {
                 ulkeDeger1.population = ulkeDeger1.population + ulkeDeger2.population;
 

@@ -160,7 +160,7 @@ public class OyunBasladi : MonoBehaviour
 				askeriSayiTM.text = "1";
 			}
 			milliyetcilikSeviyeTM = (TextMesh)GameObject.Find("NationalismSeviye").gameObject.GetComponent(typeof(TextMesh));
-			if (milliyetcilik == 0)
+			if (milliyetcilik < 10)
 			{
 				milliyetcilikSeviyeTM.text = string.Empty;
 			}

@@ -48,6 +48,7 @@ public class SavasSecimi : MonoBehaviour
 		if( birden15 == 15)
 		{
 		randomBasladi = 0;
+		birden15 = 0;
 		}
 		}
 		}

@@ -180,7 +180,7 @@ public class UlkeSirasi : MonoBehaviour
 				askeriSayiTM.text = "1";
 			}
 			milliyetcilikSeviyeTM = (TextMesh)GameObject.Find("NationalismSeviyed").gameObject.GetComponent(typeof(TextMesh));
-			if (milliyetcilik10 == 0)
+			if (milliyetcilik10 < 10)
 			{
 				milliyetcilikSeviyeTM.text = string.Empty;
 			}
@@ -350,7 +350,7 @@ public class UlkeSirasi : MonoBehaviour
 				askeriSayiTM.text = "1";
 			}
 			milliyetcilikSeviyeTM = (TextMesh)GameObject.Find("NationalismSeviyed").gameObject.GetComponent(typeof(TextMesh));
-			if (milliyetcilik10 == 0)
+			if (milliyetcilik10 < 10)
 			{
 				milliyetcilikSeviyeTM.text = string.Empty;
 			}

@@ -239,8 +239,8 @@ public class Yukleme : MonoBehaviour {
 							dateYilAy.ay= dateYilAy.ay+(24/fark);
 							
 							if(!(dateYilAy.ay < 13)){
-								dateYilAy.yil = dateYilAy.yil +1;
-								dateYilAy.ay =1;
+								dateYilAy.yil = dateYilAy.yil + (int)((dateYilAy.ay - 1) / 12);
+								dateYilAy.ay = (dateYilAy.ay - 1) % 12 + 1;
 							}
 							
 							ayT = (TextMesh)GameObject.Find("Ay").gameObject.GetComponent(typeof(TextMesh));

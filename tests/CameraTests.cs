@@ -84,7 +84,7 @@ public class CameraTests
 			Assert.Equal(90, Country(90).ulkeSirasi);
 			game.Do("wait 10");
 			Assert.Equal(50, Country(90).ulkeSirasi);
-			Assert.Equal(15, steps.birden15);
+			Assert.Equal(0, steps.birden15);
 			Assert.Equal(0, steps.randomBasladi);
 		}
 	}
