@@ -31,7 +31,7 @@ public class ClickBattleOkay : MonoBehaviour
 		cikis.cikis = 1;
 		cikis.t = 0;
 		aydinlatmaMR = (MeshRenderer)GameObject.Find("Aydinlanma").gameObject.GetComponent(typeof(MeshRenderer));
-		((Component)aydinlatmaMR).renderer.enabled = true;
+		aydinlatmaMR.renderer.enabled = true;
 		aydinlatmaR = (Renderer)GameObject.Find("Aydinlanma").gameObject.GetComponent(typeof(Renderer));
 		aydinlatmaT = (Aydinlanma)GameObject.Find("Aydinlanma").gameObject.GetComponent(typeof(Aydinlanma));
 		aydinlatmaR.material.mainTexture = aydinlatmaT.kararma;

@@ -29,29 +29,19 @@ public class ClickExplosion : MonoBehaviour
 		if (soundCheck.optionsSoundOnOff == 1)
 		{
 			clickSound = (AudioSource)GameObject.Find("Kilit1").gameObject.GetComponent(typeof(AudioSource));
-			((Component)clickSound).audio.Play();
+			clickSound.audio.Play();
 		}
 		explosionMaviTrans = (Transform)GameObject.Find("ExplosionMavi").gameObject.GetComponent(typeof(Transform));
-		float x;
-		float y;
-		float z;
-		x = ((Component)this).transform.position.x;
-		Vector3 position = ((Component)explosionMaviTrans).transform.position;
-		position.x = x;
-		((Component)explosionMaviTrans).transform.position = position;
-		y = ((Component)this).transform.position.y + 0.01f;
-		Vector3 position3 = ((Component)explosionMaviTrans).transform.position;
-		position3.y = y;
-		((Component)explosionMaviTrans).transform.position = position3;
-		z = ((Component)this).transform.position.z;
-		Vector3 position5 = ((Component)explosionMaviTrans).transform.position;
-		position5.z = z;
-		((Component)explosionMaviTrans).transform.position = position5;
+		Vector3 position = explosionMaviTrans.position;
+		position.x = transform.position.x;
+		position.y = transform.position.y + 0.01f;
+		position.z = transform.position.z;
+		explosionMaviTrans.position = position;
 		explosionMavi = (ExplosionMavi)GameObject.Find("ExplosionMavi").gameObject.GetComponent(typeof(ExplosionMavi));
 		explosionMavi.basla = 1;
 		explosionMavi.t = 0;
 		explosionMaviR = (MeshRenderer)GameObject.Find("ExplosionMavi").gameObject.GetComponent(typeof(MeshRenderer));
-		((Component)explosionMaviR).renderer.enabled = true;
+		explosionMaviR.renderer.enabled = true;
 	}
 	
 	public virtual void Main()

@@ -92,7 +92,7 @@ public class ClickKayit : MonoBehaviour
 				PlayerPrefs.SetInt("CheckVibrationO", checkVibrationO.optionsVibrationOnOff);
 				PlayerPrefs.SetInt("SoundDont", checkSoundDont.sound);
 				PlayerPrefs.SetInt("VibrationDont", checkSoundDont.vibration);
-				((Component)kilit1).collider.enabled = false;
+				kilit1.collider.enabled = false;
 				numara = 0;
 				basla = 0;
 			}
@@ -103,7 +103,7 @@ public class ClickKayit : MonoBehaviour
 	{
 		basla = 1;
 		kilit1 = (BoxCollider)GameObject.Find("Kilit1").gameObject.GetComponent(typeof(BoxCollider));
-		((Component)kilit1).collider.enabled = true;
+		kilit1.collider.enabled = true;
 	}
 	
 	public virtual void Main()

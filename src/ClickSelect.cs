@@ -34,13 +34,13 @@ public class ClickSelect : MonoBehaviour
 	
 	public Animation soldierYou;
 	// Use this for initialization
-	public new void Start ()
+	public void Start ()
 	{
 		
 	}
 	
 	// Update is called once per frame
-	public new void Update ()
+	public void Update ()
 	{
 	
 	}

@@ -36,7 +36,7 @@ public class DostTaramaBattle : MonoBehaviour
 			if (arat.ulkeSirasi == ulkeSirasi.ulkeSirasi)
 			{
 				degistirR = (MeshRenderer)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject.GetComponent(typeof(MeshRenderer));
-				((Component)degistirR).renderer.material.mainTexture = degistirT.friend;
+				degistirR.renderer.material.mainTexture = degistirT.friend;
 			}
 			if (ulke >= 168)
 			{

@@ -144,7 +144,7 @@ public class DusmanGucDuzeni : MonoBehaviour
 		if (kilit == 1)
 		{
 			kilitC = (BoxCollider)GameObject.Find("Kilit4Ozel").gameObject.GetComponent(typeof(BoxCollider));
-			((Component)kilitC).collider.enabled = false;
+			kilitC.collider.enabled = false;
 		}
 	}
 	

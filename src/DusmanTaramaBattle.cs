@@ -54,17 +54,17 @@ public class DusmanTaramaBattle : MonoBehaviour
 			if (arat.ulkeSirasi == ulkeSirasi.ulkeSirasi)
 			{
 				degistirR = (MeshRenderer)GameObject.FindGameObjectWithTag(ulke.ToString()).gameObject.GetComponent(typeof(MeshRenderer));
-				((Component)degistirR).renderer.material.mainTexture = degistirT.dusman;
+				degistirR.renderer.material.mainTexture = degistirT.dusman;
 			}
 			if (ulke >= 168)
 			{
 				ulke = 0;
 				kilit1 = (BoxCollider)GameObject.Find("Kilit1").gameObject.GetComponent(typeof(BoxCollider));
-				((Component)kilit1).collider.enabled = false;
+				kilit1.collider.enabled = false;
 				savasC = (BoxCollider)GameObject.Find("Savas").gameObject.GetComponent(typeof(BoxCollider));
-				((Component)savasC).collider.enabled = true;
+				savasC.collider.enabled = true;
 				autoC = (BoxCollider)GameObject.Find("Auto").gameObject.GetComponent(typeof(BoxCollider));
-				((Component)autoC).collider.enabled = true;
+				autoC.collider.enabled = true;
 				savasR = (Renderer)GameObject.Find("Savas").gameObject.GetComponent(typeof(Renderer));
 				autoR = (Renderer)GameObject.Find("Auto").gameObject.GetComponent(typeof(Renderer));
 				savasS = (AktifPasifEndMode)GameObject.Find("Savas").gameObject.GetComponent(typeof(AktifPasifEndMode));

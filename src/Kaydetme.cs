@@ -20,7 +20,7 @@ public class Kaydetme : MonoBehaviour {
 	public void Update () {
 		if (basla == 1) {
 			numara++;
-			ulkeDegerler = ((UlkeSirasi)(GameObject.FindGameObjectWithTag((string)((numara)).ToString())).gameObject.GetComponent(typeof(UlkeSirasi)));
+			ulkeDegerler = ((UlkeSirasi)(GameObject.FindGameObjectWithTag(numara.ToString())).gameObject.GetComponent(typeof(UlkeSirasi)));
 			PlayerPrefs.SetInt((numara) + "ulkeSirasi", ulkeDegerler.ulkeSirasi);
 			PlayerPrefs.SetInt((numara) + "anaKilit", ulkeDegerler.anaKilit);
 			PlayerPrefs.SetFloat((numara) + "askeriButceOrjinal10", ulkeDegerler.askeriButceOrjinal10);
@@ -35,7 +35,7 @@ public class Kaydetme : MonoBehaviour {
 			PlayerPrefs.SetFloat((numara) + "guvenilirlik9", ulkeDegerler.guvenilirlik9);
 			PlayerPrefs.SetFloat((numara) + "silahlanma6", ulkeDegerler.silahlanma6);
 			PlayerPrefs.SetFloat((numara) + "population", ulkeDegerler.population);
-			oyunDurumu = ((NWOAktif)(GameObject.FindGameObjectWithTag((string)((numara)).ToString())).gameObject.GetComponent(typeof(NWOAktif)));
+			oyunDurumu = ((NWOAktif)(GameObject.FindGameObjectWithTag(numara.ToString())).gameObject.GetComponent(typeof(NWOAktif)));
 			PlayerPrefs.SetInt((numara) + "dost", oyunDurumu.dost);
 			PlayerPrefs.SetInt((numara) + "seninUlken", oyunDurumu.seninUlken);
 			if (numara == 168) {

@@ -34,7 +34,7 @@ public class KaydetmeBattle : MonoBehaviour {
 	public void Update () {
 		if (basla == 1) {
 			numara++;
-			ulkeDegerler = ((UlkeSirasi)(GameObject.FindGameObjectWithTag((string)((numara)).ToString())).gameObject.GetComponent(typeof(UlkeSirasi)));
+			ulkeDegerler = ((UlkeSirasi)(GameObject.FindGameObjectWithTag(numara.ToString())).gameObject.GetComponent(typeof(UlkeSirasi)));
 			PlayerPrefs.SetInt((numara) + "ulkeSirasi", ulkeDegerler.ulkeSirasi);
 			PlayerPrefs.SetInt((numara) + "anaKilit", ulkeDegerler.anaKilit);
 			PlayerPrefs.SetFloat((numara) + "askeriButceOrjinal10", ulkeDegerler.askeriButceOrjinal10);
@@ -49,7 +49,7 @@ public class KaydetmeBattle : MonoBehaviour {
 			PlayerPrefs.SetFloat((numara) + "guvenilirlik9", ulkeDegerler.guvenilirlik9);
 			PlayerPrefs.SetFloat((numara) + "silahlanma6", ulkeDegerler.silahlanma6);
 			PlayerPrefs.SetFloat((numara) + "population", ulkeDegerler.population);
-			oyunDurumu = ((NWOAktif)(GameObject.FindGameObjectWithTag((string)((numara)).ToString())).gameObject.GetComponent(typeof(NWOAktif)));
+			oyunDurumu = ((NWOAktif)(GameObject.FindGameObjectWithTag(numara.ToString())).gameObject.GetComponent(typeof(NWOAktif)));
 			PlayerPrefs.SetInt((numara) + "dost", oyunDurumu.dost);
 			PlayerPrefs.SetInt((numara) + "seninUlken", oyunDurumu.seninUlken);
 			if (numara == 168) {
@@ -82,7 +82,7 @@ public class KaydetmeBattle : MonoBehaviour {
 				PlayerPrefs.SetInt("battleUlkeSirasi", battle.ulkeSirasi);
 				basla = 0;
 				ulkeSirasi = ((ClickBattle)(GameObject.Find("Battle")).gameObject.GetComponent(typeof(ClickBattle)));
-				dusmanDegerler = ((UlkeSirasi)(GameObject.FindGameObjectWithTag((string)((ulkeSirasi.ulkeSirasi)).ToString())).gameObject.GetComponent(typeof(UlkeSirasi)));
+				dusmanDegerler = ((UlkeSirasi)(GameObject.FindGameObjectWithTag(ulkeSirasi.ulkeSirasi.ToString())).gameObject.GetComponent(typeof(UlkeSirasi)));
 				senDegerler = ((OyunBasladi)(GameObject.Find("Cube")).gameObject.GetComponent(typeof(OyunBasladi)));
 				dontDestroyDegerler = ((DontDestroy)(GameObject.Find("DontDestroyObject")).gameObject.GetComponent(typeof(DontDestroy)));
 				dontDestroyDegerler.senButce = senDegerler.askeriButce;

@@ -17,37 +17,37 @@ public class PropertiesSeviyeleri : MonoBehaviour
 			if (yazi == "SUPER POWER")
 			{
 				seviye = (TextMesh) GameObject.Find("AskeriGucSeviyed").gameObject.GetComponent(typeof(TextMesh));
-				seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIII".ToString();
+				seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIII";
 				rakam = (TextMesh) GameObject.Find("AskeriGucRakamd").gameObject.GetComponent(typeof(TextMesh));
-				rakam.text = "5".ToString();
+				rakam.text = "5";
 			}
 			if (yazi == "GREAT POWER")
 			{
 				seviye = (TextMesh) GameObject.Find("AskeriGucSeviyed").gameObject.GetComponent(typeof(TextMesh));
-				seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIII".ToString();
+				seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIII";
 				rakam = (TextMesh) GameObject.Find("AskeriGucRakamd").gameObject.GetComponent(typeof(TextMesh));
-				rakam.text = "4".ToString();
+				rakam.text = "4";
 			}
 			if (yazi == "REGIONAL POWER")
 			{
 				seviye = (TextMesh) GameObject.Find("AskeriGucSeviyed").gameObject.GetComponent(typeof(TextMesh));
-				seviye.text = "IIIIIIIIIIIIIIIIIIIII".ToString();
+				seviye.text = "IIIIIIIIIIIIIIIIIIIII";
 				rakam = (TextMesh) GameObject.Find("AskeriGucRakamd").gameObject.GetComponent(typeof(TextMesh));
-				rakam.text = "3".ToString();
+				rakam.text = "3";
 			}
 			if (yazi == "MIDDLE POWER")
 			{
 				seviye = (TextMesh) GameObject.Find("AskeriGucSeviyed").gameObject.GetComponent(typeof(TextMesh));
-				seviye.text = "IIIIIIIIIIIIII".ToString();
+				seviye.text = "IIIIIIIIIIIIII";
 				rakam = (TextMesh) GameObject.Find("AskeriGucRakamd").gameObject.GetComponent(typeof(TextMesh));
-				rakam.text = "2".ToString();
+				rakam.text = "2";
 			}
 			if (yazi == "SMALL POWER")
 			{
 				seviye = (TextMesh) GameObject.Find("AskeriGucSeviyed").gameObject.GetComponent(typeof(TextMesh));
-				seviye.text = "IIIIIII".ToString();
+				seviye.text = "IIIIIII";
 				rakam = (TextMesh) GameObject.Find("AskeriGucRakamd").gameObject.GetComponent(typeof(TextMesh));
-				rakam.text = "1".ToString();
+				rakam.text = "1";
 			}
 			run = 0;
 		}

@@ -17,57 +17,57 @@ public class PropertiesSeviyeleri1 : MonoBehaviour
 	{
 		if( run == 1)
 		{		
-		    yazi = GetComponent(typeof (TextMesh)).GetComponent<TextMesh>().text.ToString();
+		    yazi = GetComponent(typeof (TextMesh)).GetComponent<TextMesh>().text;
 			
 			if( yazi == "100")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIII".ToString();
+		    seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIIII";
 			}
 			if( yazi == "90")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIIIIIII".ToString(); 	
+		    seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIIIIIII"; 	
 			}
 			if( yazi == "80")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIII".ToString();
+		    seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIIIIII";
 			}
 			if( yazi == "70")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIII".ToString(); 	
+		    seviye.text = "IIIIIIIIIIIIIIIIIIIIIIIII"; 	
 			}
 			if( yazi == "60")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIIIIIIIIIIIIIIIII".ToString();
+		    seviye.text = "IIIIIIIIIIIIIIIIIIIII";
 			}
 			if( yazi == "50")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIIIIIIIIIIIIII".ToString(); 	
+		    seviye.text = "IIIIIIIIIIIIIIIIII"; 	
 			}
 			if( yazi == "40")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIIIIIIIIII".ToString();
+		    seviye.text = "IIIIIIIIIIIIII";
 			}
 			if( yazi == "30")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIIIIIII".ToString();
+		    seviye.text = "IIIIIIIIIII";
 			}
 			if( yazi == "20")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "IIIIIII".ToString();
+		    seviye.text = "IIIIIII";
 			}
 			if( yazi == "10")
 			{
 		    seviye = GameObject.Find("MilliyetcilikSeviyed").GetComponent<TextMesh>();
-		    seviye.text = "III".ToString();
+		    seviye.text = "III";
 			}
 			
 			run = 0;

@@ -17,32 +17,32 @@ public class PropertiesSeviyeleri2 : MonoBehaviour
 	{
 		if( run == 1)
 		{		
-		    yazi = GetComponent(typeof (TextMesh)).GetComponent<TextMesh>().text.ToString();
+		    yazi = GetComponent(typeof (TextMesh)).GetComponent<TextMesh>().text;
 			
 			if( yazi == "Free")
 			{
 		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
-		    seviye.text = "5".ToString();
+		    seviye.text = "5";
 			}
 			if( yazi == "Mostly Free")
 			{
 		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
-		    seviye.text = "4".ToString(); 	
+		    seviye.text = "4"; 	
 			}
 			if( yazi == "Moderately Free")
 			{
 		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
-		    seviye.text = "3".ToString(); 	
+		    seviye.text = "3"; 	
 			}
 			if( yazi == "Mostly Unfree")
 			{
 		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
-		    seviye.text = "2".ToString();
+		    seviye.text = "2";
 			}
 			if( yazi == "Repressed")
 			{
 		    seviye = GameObject.Find("EkonomikGucd").GetComponent<TextMesh>();
-		    seviye.text = "1".ToString();
+		    seviye.text = "1";
 			}
 			
 			run = 0;
