@@ -85,9 +85,8 @@ public class BarMavi:MonoBehaviour{
 			if(dusmanButce>=senButce){
 				
 			if (boy == 0){
-				int scl = 10;
 				Vector3 locScl = transform.localScale;
-    			locScl.x = scl;
+    			locScl.x = 10;
     			transform.localScale = locScl; 
 				boy = 1;
 			}
@@ -104,10 +103,8 @@ public class BarMavi:MonoBehaviour{
 				fark = 0.01f;
 			}
 			
-			float sclYeni = transform.localScale.x -(fark)*0.001f;
-    		
 			Vector3 locSclYeni = transform.localScale;
-    		locSclYeni.x = sclYeni;
+    		locSclYeni.x = transform.localScale.x -(fark)*0.001f;
     		transform.localScale = locSclYeni; 
 			
 			
@@ -117,18 +114,15 @@ public class BarMavi:MonoBehaviour{
 			// the inverse ratio each frame.
 			if(dusmanButce<senButce){
 				if (boy == 0){
-				int scl = 0;
 				Vector3 locScl = transform.localScale;
-    			locScl.x = scl;
+    			locScl.x = 0;
     			transform.localScale = locScl; 
 				boy = 1;
 			}
 			fark = senButce/(dusmanButce+0.000001f);
 			
-			float sclYeni = transform.localScale.x+(fark)*0.001f;
-    		
 			Vector3 locSclYeni = transform.localScale;
-    		locSclYeni.x = sclYeni;
+    		locSclYeni.x = transform.localScale.x+(fark)*0.001f;
     		transform.localScale = locSclYeni; 
 			
 			}
@@ -163,9 +157,8 @@ public class BarMavi:MonoBehaviour{
 			
 			
 				// Pins the bar exactly at full, since the last step may have gone past 10.
-				int scl = 10;
 				Vector3 locScl = transform.localScale;
-    			locScl.x = scl;
+    			locScl.x = 10;
     			transform.localScale = locScl; 
 			
 			sira = (ClickNWO)GameObject.Find("NWO").gameObject.GetComponent(typeof(ClickNWO));
@@ -255,9 +248,8 @@ public class BarMavi:MonoBehaviour{
 				sonucOkayC.collider.enabled = true; 
 			
 			
-				int scl = 0;
 				Vector3 locScl = transform.localScale;
-    			locScl.x = scl;
+    			locScl.x = 0;
     			transform.localScale = locScl; 
 			
 			sira = (ClickNWO)GameObject.Find("NWO").gameObject.GetComponent(typeof(ClickNWO));

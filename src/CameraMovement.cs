@@ -29,28 +29,24 @@ public class CameraMovement:MonoBehaviour{
 				transform.Translate(-deltaPosition.x * speed, -deltaPosition.y*speed, 0);
 				
 				if(transform.position.x <= -150){
-				int scl  = -150;
-				Vector3 locScl = transform.position;
-    			locScl.x = scl;
-    			transform.position = locScl; 
+				Vector3 position = transform.position;
+    			position.x = -150;
+    			transform.position = position; 
 				}
 				if(transform.position.x >= 150){
-				int scl  = 150;
-				Vector3 locScl = transform.position;
-    			locScl.x = scl;
-    			transform.position = locScl; 
+				Vector3 position = transform.position;
+    			position.x = 150;
+    			transform.position = position; 
 				}
 				if(transform.position.z <= -75){
-				int scl  = -75;
-				Vector3 locScl = transform.position;
-    			locScl.z = scl;
-    			transform.position = locScl; 
+				Vector3 position = transform.position;
+    			position.z = -75;
+    			transform.position = position; 
 				}
 				if(transform.position.z >= 75){
-				int scl  = 75;
-				Vector3 locScl = transform.position;
-    			locScl.z = scl;
-    			transform.position = locScl; 
+				Vector3 position = transform.position;
+    			position.z = 75;
+    			transform.position = position; 
 				}
 				
 			

@@ -32,18 +32,16 @@ public int basla;
 		// The clamp runs before the pinch, so a pinch can leave the height outside 5.5 to 200
 		// until the next frame's clamp.
 		if(transform.position.y <= 5.5f){
-					float scl  = 5.5f;
-    				Vector3 locScl = transform.position;
-    				locScl.y = scl;
-    				transform.position = locScl;
+					Vector3 position = transform.position;
+    				position.y = 5.5f;
+    				transform.position = position;
 		}
 		
 		
 		if(transform.position.y >= 200){
-				int scl  = 200;
-    			Vector3 locScl = transform.position;
-    			locScl.y = scl;
-    				transform.position = locScl;
+				Vector3 position = transform.position;
+    			position.y = 200;
+    				transform.position = position;
 		}
 		
 		// Zoom scales with height: at height 100, each pixel of pinch change moves the camera 1
@@ -92,11 +90,9 @@ public int basla;
 			{
 				// Otherwise move the camera height based on the change in distance between the touches.
 				
-				float deltaPos = transform.position.y + deltaMagnitudeDiff * perspectiveZoomSpeed;
-				
-				Vector3 locScl = transform.position;
-    			locScl.y = deltaPos;
-    			transform.position = locScl;
+				Vector3 position = transform.position;
+    			position.y = transform.position.y + deltaMagnitudeDiff * perspectiveZoomSpeed;
+    			transform.position = position;
 			}
 		}
 		

@@ -15,9 +15,8 @@ public class ConnectCopy : MonoBehaviour {
 		
 		if(basla == 1){	
 			rotationSoldier = (Transform)GameObject.Find("ConnectionOfSoldiers").gameObject.GetComponent(typeof(Transform)); 		
-			var a = rotationSoldier.localEulerAngles.y-90;		
 			Vector3 aci = transform.localEulerAngles;
-			aci.y = a;
+			aci.y = rotationSoldier.localEulerAngles.y-90;
 			transform.localEulerAngles = aci;	
 		}
 	}

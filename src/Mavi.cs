@@ -42,24 +42,21 @@ public class Mavi : MonoBehaviour
         {
             if(!(ulkeDeger1.askeriButceSavas <ulkeDeger2.askeriButceSavas))
             {
-                var yeniX = maviTrans.transform.localScale.x + fark1 * 0.005f;
                 var olcek = maviTrans.transform.localScale;
-                olcek.x = yeniX;
+                olcek.x = maviTrans.transform.localScale.x + fark1 * 0.005f;
                 maviTrans.transform.localScale = olcek;
             }
             if(!(ulkeDeger2.askeriButceSavas <= ulkeDeger1.askeriButceSavas))
             {
-                var yeniX = maviTrans.transform.localScale.x - fark2 * 0.005f;
                 var olcek = maviTrans.transform.localScale;
-                olcek.x = yeniX;
+                olcek.x = maviTrans.transform.localScale.x - fark2 * 0.005f;
                 maviTrans.transform.localScale = olcek;
             }
         
             if(!(maviTrans.transform.localScale.x  < 5.5f ))
             {
-                var yeniX = 5.5f; 
                 var olcek = maviTrans.transform.localScale;
-                olcek.x = yeniX;
+                olcek.x = 5.5f;
                 maviTrans.transform.localScale = olcek;
                 isimSonuc.color = new Color(48.0f/255.0f,254.0f/255.0f,203.0f/255.0f,0xFF/255.0f);
                 isimSonuc.text = ulkeIsim1.nameOfCountry;
@@ -67,9 +64,8 @@ public class Mavi : MonoBehaviour
             }
             if(!(maviTrans.transform.localScale.x >0))
             {
-                var yeniX = 0;
                 var olcek = maviTrans.transform.localScale;
-                olcek.x = yeniX;
+                olcek.x = 0;
                 maviTrans.transform.localScale = olcek;
                 isimSonuc.color = Color.red;
                 isimSonuc.text = ulkeIsim2.nameOfCountry;
@@ -79,9 +75,8 @@ public class Mavi : MonoBehaviour
         
         if(basla==3)
         {
-            var yeniX = 2.75f;
             var olcek = maviTrans.transform.localScale;
-            olcek.x = yeniX;
+            olcek.x = 2.75f;
             maviTrans.transform.localScale = olcek;
             turuBaslat.turuBaslat=4;
             basla=0;

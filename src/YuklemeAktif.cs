@@ -9,8 +9,7 @@ public class YuklemeAktif : MonoBehaviour {
 	
 	// Use this for initialization
 	 void Start () {
-		bool m = true;
-		if(PlayerPrefs.HasKey("1ulkeSirasi") == m)
+		if(PlayerPrefs.HasKey("1ulkeSirasi"))
 		{			
 			basla = (Yukleme)GameObject.Find("Options").gameObject.GetComponent(typeof(Yukleme)); 		
 			basla.basla = 1;		
