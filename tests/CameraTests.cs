@@ -28,9 +28,9 @@ public class CameraTests
 			Assert.Equal(75, Camera().z);
 
 			game.Do("key RightArrow 1");
-			Assert.Equal(-150 + 41 * 3 * 0.02f, Camera().x, 3);
+			Assert.Equal(-150 + 41 * 3 * Player.FrameTime, Camera().x, 3);
 			game.Do("key LeftArrow 0.1");
-			Assert.Equal(-150 + 41 * 3 * 0.02f, Camera().x, 3);
+			Assert.Equal(-150 + 41 * 3 * Player.FrameTime, Camera().x, 3);
 		}
 	}
 
